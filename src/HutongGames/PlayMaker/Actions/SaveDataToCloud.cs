@@ -32,9 +32,8 @@ namespace HutongGames.PlayMaker.Actions
 		public override void OnEnter()
 		{	
 			string data = dataToSave.GetValue().ToString();
-			// Any value is saved as its ToString text; characters outside ASCII become '?' in the
-			// stored bytes.
-			byte[] bytes = System.Text.Encoding.ASCII.GetBytes(data);
+			// Any value is saved as its ToString text.
+			byte[] bytes = System.Text.Encoding.UTF8.GetBytes(data);
 
 			// SaveHelper reports the outcome back to OnFinish.
 			SaveHelper helper = new SaveHelper(resolveConflictsOnServer.Value);
