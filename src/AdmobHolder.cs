@@ -19,8 +19,7 @@ public class AdmobHolder : MonoBehaviour {
 	/// </summary>
 	public void RequestBanner()
 	{	
-		string aAdUnitId = AdUnitID;
-		bannerView = new BannerView(aAdUnitId, AdSize.Banner, AdPosition.Top);
+		bannerView = new BannerView(AdUnitID, AdSize.Banner, AdPosition.Top);
 
 		AdRequest request = new AdRequest.Builder().Build();
 		bannerView.LoadAd(request); 
@@ -41,8 +40,7 @@ public class AdmobHolder : MonoBehaviour {
 
 	public void RequestInterstitial()
 	{
-		string adUnitId = AdIntertitialID;
-		interstitial = new InterstitialAd(adUnitId);
+		interstitial = new InterstitialAd(AdIntertitialID);
 		AdRequest request = new AdRequest.Builder().Build();
 		interstitial.LoadAd(request); 
 
